@@ -89,6 +89,10 @@ namespace MovieDaze
         {
             InitializeComponent();
 
+            // Mono sizes an auto-sized tool strip panel for two rows, so the content panel would
+            // cover the letter bar; the panel's own layout sets its height to fit all three rows.
+            this.ToolStripContainer.TopToolStripPanel.AutoSize = false;
+
             // The sorter is attached after InitializeComponent, so the list exists. From then on,
             // every call to lvMovies.Sort uses this comparer.
             this.lvwColumnSorter = new ListViewColumnSorter();
