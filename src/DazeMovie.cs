@@ -210,7 +210,8 @@ namespace MovieDaze
                     _currFilter = _dvCast;
                     break;
                 case "Certificate":
-                    _dvCerts.RowFilter = String.Format("RatingId = '{0}'", EscapeFilterValue(value));
+                    // The choices are USA ratings, and other countries share the same rating rows.
+                    _dvCerts.RowFilter = String.Format("RatingId = '{0}' AND Parent(FK_Country_Certifications).Name = 'usa'", EscapeFilterValue(value));
                     _currFilter = _dvCerts;
                     break;
                 case "Country":

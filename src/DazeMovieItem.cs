@@ -338,7 +338,9 @@ namespace MovieDaze {
                     Movies.CountryRow countryRow;
 
                     countryRow = (Movies.CountryRow)row;
-                    if (countryRow.GetCountriesRows().Length == 0) {
+                    // Certifications point at countries too, and removing a country would take
+                    // another movie's certificates with it, so a country stays while either uses it.
+                    if (countryRow.GetCountriesRows().Length + countryRow.GetCertificationsRows().Length == 0) {
                         General.Movies.Country.RemoveCountryRow(countryRow);
                     }
                 }

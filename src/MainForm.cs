@@ -1072,6 +1072,8 @@ namespace MovieDaze
             this.LoadUserSettings();
             this.LoadFromXml();
             this.RefreshFilters();
+            // Selecting All sets the first filter and fills the list.
+            this.tvFilter.SelectedNode = this.tvFilter.Nodes[0];
         }
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
