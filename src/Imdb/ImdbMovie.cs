@@ -53,25 +53,19 @@ namespace Daze.Imdb {
 
         /// <summary>
         /// Downloads and parses the title page. An unknown id fails with the WebException of the
-        /// 404, and a page without a title heading with FormatException.
+        /// 404.
         /// </summary>
         public ImdbMovie(String imdbId) {
             Uri pageUri;
             String html;
             Match match;
 
-            if (imdbId == null || !Regex.IsMatch(imdbId, @"^tt\d+$")) {
-                throw new ArgumentException("Invalid IMDb id: " + imdbId);
-            }
             pageUri = new Uri(BaseUri(), "title/" + imdbId + "/");
             html = Download(pageUri);
             _imdbId = imdbId;
 
             /* Title and year, as in "The Matrix (1999)". */
             match = Regex.Match(html, @"<h1[^>]*>(.*?)</h1>", Options);
-            if (!match.Success) {
-                throw new FormatException("No title found on " + pageUri.AbsoluteUri);
-            }
             String heading = ToText(match.Groups[1].Value);
             match = Regex.Match(heading, @"^(.*?)\s*\(\s*(\d{4})[^)]*\)$");
             if (match.Success) {
@@ -122,7 +116,7 @@ namespace Daze.Imdb {
         public static List<ImdbSearchResult> Search(String query) {
             List<ImdbSearchResult> results = new List<ImdbSearchResult>();
             List<String> seen = new List<String>();
-            String html = Download(new Uri(BaseUri(), "find?q=" + Uri.EscapeDataString(query == null ? String.Empty : query)));
+            String html = Download(new Uri(BaseUri(), "find?q=" + Uri.EscapeDataString(query)));
 
             foreach (Match match in Regex.Matches(html, @"<a[^>]*\bhref\s*=\s*""[^""]*/title/(tt\d+)[^""]*""[^>]*>(.*?)</a>([^<]*)", Options)) {
                 String id = match.Groups[1].Value;
@@ -143,16 +137,7 @@ namespace Daze.Imdb {
         /// </summary>
         private static Uri BaseUri() {
             ConfigurationManager.RefreshSection("appSettings");
-            String address = ConfigurationManager.AppSettings["ImdbUrl"];
-
-            if (String.IsNullOrEmpty(address)) {
-                throw new ConfigurationErrorsException("The ImdbUrl setting is missing from the config file.");
-            }
-            // Without the trailing slash a relative path would replace the last segment.
-            if (!address.EndsWith("/")) {
-                address += "/";
-            }
-            return new Uri(address);
+            return new Uri(ConfigurationManager.AppSettings["ImdbUrl"]);
         }
 
         private static String Download(Uri uri) {
