@@ -15,7 +15,8 @@ namespace MovieDaze
         #region constructors
         /// <summary>
         /// Keeps the default view of each shared table, so a row filter set here also applies to
-        /// anything else bound to that same default view.
+        /// anything else bound to that same default view. Until a filter is set, Items reads the
+        /// movie view.
         /// </summary>
         public DazeMovie()
         {
@@ -29,6 +30,7 @@ namespace MovieDaze
             _dvLangs = General.Movies.Languages.DefaultView;
             _dvCountries = General.Movies.Countries.DefaultView;
             _dvSounds = General.Movies.Sounds.DefaultView;
+            _currFilter = _dvMovie;
             _items = new List<DazeMovieItem>();
             _filters = new NameValueCollection();
         }
@@ -51,6 +53,8 @@ namespace MovieDaze
                 AddFilter("Director", directorRow.PeopleId);
             foreach (Movies.WritersRow writerRow in General.Movies.Writers)
                 AddFilter("Writer", writerRow.PeopleId);
+            foreach (Movies.ProducersRow producerRow in General.Movies.Producers)
+                AddFilter("Producer", producerRow.PeopleId);
             foreach (Movies.CastRow castRow in General.Movies.Cast)
                 AddFilter("Cast", castRow.PeopleId);
 

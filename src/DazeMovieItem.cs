@@ -412,10 +412,9 @@ namespace MovieDaze {
         public Image Photo {
             get {
                 // The Base64 string is decoded on every access, so each call builds a new Image.
+                // The stream is left open, as the Image reads from it for as long as it is used.
                 Byte[] bytes = Convert.FromBase64String(_movieRow.Photo);
-                using (MemoryStream memoryStream = new MemoryStream(bytes)) {
-                    _photo = Image.FromStream(memoryStream);
-                }
+                _photo = Image.FromStream(new MemoryStream(bytes));
                 return _photo;
             }
         }

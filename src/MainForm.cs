@@ -1021,9 +1021,11 @@ namespace MovieDaze
 
                 frm.Mode = DetailsForm.DetailsMode.Add;
                 frm.NewMovie = imMovie;
+                // The dialog is shown on the UI thread and owned by the main window, which stays
+                // disabled until it closes, so no second add can start meanwhile.
                 // Any result other than OK turns the Result into null. The completion handler
                 // treats null as a cancellation and saves nothing.
-                if (frm.ShowDialog() != DialogResult.OK)
+                if ((DialogResult)this.Invoke(new Func<DialogResult>(() => frm.ShowDialog(this))) != DialogResult.OK)
 
                     imMovie = null;
                 e.Result = imMovie;
@@ -1060,6 +1062,7 @@ namespace MovieDaze
                 procEditor.StartInfo.Arguments = sFile;
                 procEditor.StartInfo.UseShellExecute = true;
                 procEditor.Start();
+                procEditor.Dispose();
             }
         }
 

@@ -49,6 +49,7 @@ namespace MovieDaze.Tests {
                 { FilterKey.Genre, m => m.Genres },
                 { FilterKey.Director, m => m.Directors.Select(c => c.Name) },
                 { FilterKey.Writer, m => m.Writers.Select(c => c.Name) },
+                { FilterKey.Producer, m => m.Producers.Select(c => c.Name) },
                 { FilterKey.Cast, m => m.Cast.Select(c => c.Name) },
                 { FilterKey.Certificate, m => m.Certificates.Where(c => c.Country == "USA").Select(c => c.Rating) },
                 { FilterKey.Language, m => m.Languages },
@@ -58,6 +59,8 @@ namespace MovieDaze.Tests {
             List<DazeMovieItem> movies = All.Select(Add).ToList();
             DazeMovie dmMovies = new DazeMovie();
 
+            // Before any filter is set, the list holds every movie.
+            Assert.Equal(All.OrderBy(i => i), dmMovies.Items.Select(m => m.Id).OrderBy(i => i));
             Assert.Equal(values.Keys.OrderBy(k => k), dmMovies.Filters.AllKeys.OrderBy(k => k));
             // Certificate choices are the USA ratings only.
             Assert.Equal(new[] { "G", "PG", "R", "X" }, dmMovies.Filters.GetValues(FilterKey.Certificate).Select(v => DazeMovie.ConvertIdToName(FilterKey.Certificate, v)).OrderBy(n => n));
