@@ -1205,6 +1205,11 @@ namespace MovieDaze
             string sMovieId =null;
             DialogResult dr;
 
+            // An add that is still being confirmed or saved keeps its worker busy, and a second
+            // RunWorkerAsync on it would throw, so no second add starts until the first ends.
+            if (this.ConfirmAdd.IsBusy || this.SaveMovie.IsBusy)
+                return;
+
             this.lblStatus.Text = "Searching...";
             using (ImdbSearchForm frm = new ImdbSearchForm ())
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -93,46 +92,34 @@ namespace MovieDaze.Tests {
 
         [Fact]
         public void MainWindowListsEveryMovieByLetterAndSortsByColumn() {
-            String folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            String current = Environment.CurrentDirectory;
-
             foreach (String id in All) {
                 Add(id);
             }
-            Directory.CreateDirectory(folder);
-            Environment.CurrentDirectory = folder;
-            try {
-                using (MainForm form = new MainForm()) {
-                    Func<String, Object> field = name => typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                    ListView lvMovies = (ListView)field("lvMovies");
-                    Func<String, IEnumerable<String>> titles = button => {
-                        ((ToolStripButton)field(button)).PerformClick();
-                        return lvMovies.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t);
-                    };
+            OnMainWindow(field => {
+                ListView lvMovies = (ListView)field("lvMovies");
+                Func<String, IEnumerable<String>> titles = button => {
+                    ((ToolStripButton)field(button)).PerformClick();
+                    return lvMovies.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t);
+                };
 
-                    form.Show();
-                    Assert.Equal(5, lvMovies.Items.Count);
-                    Assert.Equal(new[] { "The Matrix" }, titles("mToolStripButton"));
-                    Assert.Equal(new[] { "2001: A Space Odyssey" }, titles("numToolStripButton"));
-                    Assert.Equal(new[] { "A Clockwork Orange" }, titles("cToolStripButton"));
-                    Assert.Empty(titles("tToolStripButton"));
-                    Assert.Equal(5, titles("allToolStripButton").Count());
+                Assert.Equal(5, lvMovies.Items.Count);
+                Assert.Equal(new[] { "The Matrix" }, titles("mToolStripButton"));
+                Assert.Equal(new[] { "2001: A Space Odyssey" }, titles("numToolStripButton"));
+                Assert.Equal(new[] { "A Clockwork Orange" }, titles("cToolStripButton"));
+                Assert.Empty(titles("tToolStripButton"));
+                Assert.Equal(5, titles("allToolStripButton").Count());
 
-                    // A click on the Year header sorts by year, a second reverses it, and the header
-                    // image follows (4 ascending, 3 descending, 5 for the others).
-                    Func<IEnumerable<String>> clickYear = () => {
-                        typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lvMovies, new Object[] { new ColumnClickEventArgs(1) });
-                        return lvMovies.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text);
-                    };
-                    Assert.Equal(new[] { "1962", "1968", "1971", "1980", "1999" }, clickYear());
-                    Assert.Equal(new[] { 5, 4, 5, 5, 5 }, lvMovies.Columns.Cast<ColumnHeader>().Select(c => c.ImageIndex));
-                    Assert.Equal(new[] { "1999", "1980", "1971", "1968", "1962" }, clickYear());
-                    Assert.Equal(3, lvMovies.Columns[1].ImageIndex);
-                }
-            } finally {
-                Environment.CurrentDirectory = current;
-                Directory.Delete(folder, true);
-            }
+                // A click on the Year header sorts by year, a second reverses it, and the header
+                // image follows (4 ascending, 3 descending, 5 for the others).
+                Func<IEnumerable<String>> clickYear = () => {
+                    typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lvMovies, new Object[] { new ColumnClickEventArgs(1) });
+                    return lvMovies.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text);
+                };
+                Assert.Equal(new[] { "1962", "1968", "1971", "1980", "1999" }, clickYear());
+                Assert.Equal(new[] { 5, 4, 5, 5, 5 }, lvMovies.Columns.Cast<ColumnHeader>().Select(c => c.ImageIndex));
+                Assert.Equal(new[] { "1999", "1980", "1971", "1968", "1962" }, clickYear());
+                Assert.Equal(3, lvMovies.Columns[1].ImageIndex);
+            });
         }
     }
 

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Daze.Imdb;
 using Xunit;
@@ -65,6 +66,27 @@ namespace MovieDaze.Tests {
 
         protected static DazeMovieItem Add(String imdbId) {
             return DazeMovieItem.FromImdbMovie(new ImdbMovie(imdbId));
+        }
+
+        /// <summary>
+        /// Runs a test on a shown main window, from an empty folder of its own for moviedaze.xml.
+        /// The test reads the window's fields by name.
+        /// </summary>
+        protected static void OnMainWindow(Action<Func<String, Object>> test) {
+            String folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            String current = Environment.CurrentDirectory;
+
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+            try {
+                using (MainForm form = new MainForm()) {
+                    form.Show();
+                    test(name => typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                }
+            } finally {
+                Environment.CurrentDirectory = current;
+                Directory.Delete(folder, true);
+            }
         }
     }
 

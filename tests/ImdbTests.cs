@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Net;
+using System.Threading;
+using System.Windows.Forms;
 using Daze.Imdb;
 using Xunit;
 
@@ -25,6 +28,32 @@ namespace MovieDaze.Tests {
             Assert.Equal(140, item.Photo.Height);
             Assert.Equal(new[] { "Lana Wachowski", "Lilly Wachowski" }, item.Directors.Select(c => c.Name));
             Assert.Contains("nm0000206|Keanu Reeves|Neo", Credits(item.Cast));
+        }
+
+        [Fact]
+        public void MainWindowStartsNoSecondAddWhileOneIsSaving() {
+            OnMainWindow(field => {
+                BackgroundWorker saveMovie = (BackgroundWorker)field("SaveMovie");
+                ToolStripStatusLabel lblStatus = (ToolStripStatusLabel)field("lblStatus");
+
+                // The save is held until Add has been clicked again; a search dialog that the
+                // click opens is closed, as a Cancel.
+                using (ManualResetEvent saving = new ManualResetEvent(false))
+                using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 }) {
+                    saveMovie.DoWork += (sender, e) => saving.WaitOne();
+                    closer.Tick += (sender, e) => Application.OpenForms.OfType<ImdbSearchForm>().ToList().ForEach(f => f.Close());
+                    closer.Start();
+                    lblStatus.Text = "Adding The Matrix...";
+                    saveMovie.RunWorkerAsync(new ImdbMovie("tt0133093"));
+                    ((ToolStripButton)field("btnAdd")).PerformClick();
+                    saving.Set();
+                    while (saveMovie.IsBusy) {
+                        Application.DoEvents();
+                    }
+                }
+                Assert.Equal("Adding The Matrix...Done.", lblStatus.Text);
+                Assert.Equal(new[] { "The Matrix" }, ((ListView)field("lvMovies")).Items.Cast<ListViewItem>().Select(i => i.Text));
+            });
         }
 
         [Fact]
