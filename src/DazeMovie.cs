@@ -45,31 +45,31 @@ namespace MovieDaze
 
             // Movie-only filters
             foreach (Movies.MovieRow movieRow in General.Movies.Movie.Rows)
-                AddFilter( "Year", movieRow.Year);
+                AddFilter( FilterKey.Year, movieRow.Year);
 
             foreach (Movies.GenreRow genreRow in General.Movies.Genre)
-                AddFilter("Genre", genreRow.GenreId.ToString());
+                AddFilter(FilterKey.Genre, genreRow.GenreId.ToString());
             foreach (Movies.DirectorsRow directorRow in General.Movies.Directors)
-                AddFilter("Director", directorRow.PeopleId);
+                AddFilter(FilterKey.Director, directorRow.PeopleId);
             foreach (Movies.WritersRow writerRow in General.Movies.Writers)
-                AddFilter("Writer", writerRow.PeopleId);
+                AddFilter(FilterKey.Writer, writerRow.PeopleId);
             foreach (Movies.ProducersRow producerRow in General.Movies.Producers)
-                AddFilter("Producer", producerRow.PeopleId);
+                AddFilter(FilterKey.Producer, producerRow.PeopleId);
             foreach (Movies.CastRow castRow in General.Movies.Cast)
-                AddFilter("Cast", castRow.PeopleId);
+                AddFilter(FilterKey.Cast, castRow.PeopleId);
 
             // Only ratings from the country whose name is "usa", compared without case, become
             // certificate choices. FindByCountryId returns null for an unknown id, and reading
             // Name then throws.
             foreach (Movies.CertificationsRow certRow in General.Movies.Certifications)
                 if (string.Compare(General.Movies.Country.FindByCountryId(certRow.CountryId).Name, "usa", true) == 0)
-                    AddFilter("Certificate", certRow.RatingId.ToString());
+                    AddFilter(FilterKey.Certificate, certRow.RatingId.ToString());
             foreach (Movies.LanguageRow languageRow in General.Movies.Language)
-                AddFilter("Language", languageRow.LanguageId.ToString());
+                AddFilter(FilterKey.Language, languageRow.LanguageId.ToString());
             foreach (Movies.CountryRow countryRow in General.Movies.Country)
-                AddFilter("Country", countryRow.CountryId.ToString());
+                AddFilter(FilterKey.Country, countryRow.CountryId.ToString());
             foreach (Movies.SoundRow soundRow in General.Movies.Sound)
-                AddFilter("Sound", soundRow.SoundId.ToString());
+                AddFilter(FilterKey.Sound, soundRow.SoundId.ToString());
         }
         /// <summary>
         /// Keeps each value once per key. With Year values 1999, 1999, 2001 the Year key holds 1999
@@ -99,30 +99,30 @@ namespace MovieDaze
             string name;
             switch (key)
             {
-                case "Year":
+                case FilterKey.Year:
                     name = id;
                     break;
-                case "Genre":
+                case FilterKey.Genre:
                     name = General.Movies.Genre.FindByGenreId(int.Parse(id)).Name;
                     break;
-                case "Director":
-                case "Writer":
-                case "Producer":
-                case "Cast":
+                case FilterKey.Director:
+                case FilterKey.Writer:
+                case FilterKey.Producer:
+                case FilterKey.Cast:
                     // People ids are kept as strings, so they are passed to the lookup without
                     // parsing.
                     name = General.Movies.People.FindByPeopleId(id).Name;
                     break;
-                case "Certificate":
+                case FilterKey.Certificate:
                     name = General.Movies.Rating.FindByRatingId(int.Parse(id)).Name;
                     break;
-                case "Language":
+                case FilterKey.Language:
                     name = General.Movies.Language.FindByLanguageId(int.Parse(id)).Name;
                     break;
-                case "Country":
+                case FilterKey.Country:
                     name = General.Movies.Country.FindByCountryId(int.Parse(id)).Name;
                     break;
-                case "Sound":
+                case FilterKey.Sound:
                     name = General.Movies.Sound.FindBySoundId(int.Parse(id)).Name;
                     break;
                 default:
@@ -207,46 +207,46 @@ namespace MovieDaze
             ResetFilters();
             switch (key)
             {
-                case "Cast":
+                case FilterKey.Cast:
                     // Doubling single quotes keeps a value such as O'Brien inside the quoted
                     // literal of the row filter expression.
                     _dvCast.RowFilter = String.Format("PeopleId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvCast;
                     break;
-                case "Certificate":
+                case FilterKey.Certificate:
                     // The choices are USA ratings, and other countries share the same rating rows.
                     _dvCerts.RowFilter = String.Format("RatingId = '{0}' AND Parent(FK_Country_Certifications).Name = 'usa'", EscapeFilterValue(value));
                     _currFilter = _dvCerts;
                     break;
-                case "Country":
+                case FilterKey.Country:
                     _dvCountries.RowFilter = String.Format("CountryId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvCountries;
                     break;
-                case "Director":
+                case FilterKey.Director:
                     _dvDirectors.RowFilter = String.Format("PeopleId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvDirectors;
                     break;
-                case "Genre":
+                case FilterKey.Genre:
                     _dvGenres.RowFilter = String.Format("GenreId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvGenres;
                     break;
-                case "Language":
+                case FilterKey.Language:
                     _dvLangs.RowFilter = String.Format("LanguageId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvLangs;
                     break;
-                case "Producer":
+                case FilterKey.Producer:
                     _dvProducers.RowFilter = String.Format("PeopleId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvProducers;
                     break;
-                case "Sound":
+                case FilterKey.Sound:
                     _dvSounds.RowFilter = String.Format("SoundId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvSounds;
                     break;
-                case "Writer":
+                case FilterKey.Writer:
                     _dvWriters.RowFilter = String.Format("PeopleId = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvWriters;
                     break;
-                case "Year":
+                case FilterKey.Year:
                     _dvMovie.RowFilter = String.Format("Year = '{0}'", EscapeFilterValue(value));
                     _currFilter = _dvMovie;
                     break;
