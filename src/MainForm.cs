@@ -264,7 +264,7 @@ namespace MovieDaze
             this.SplitContainer.SplitterWidth = 2;
             this.SplitContainer.TabIndex = 0;
             this.SplitContainer.TabStop = false;
-            this.SplitContainer.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.scMain_SplitterMoved);
+            this.SplitContainer.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.SplitContainer_SplitterMoved);
             // 
             // tvFilter
             // 
@@ -303,7 +303,7 @@ namespace MovieDaze
             this.lvMovies.TabIndex = 0;
             this.lvMovies.UseCompatibleStateImageBehavior = false;
             this.lvMovies.View = System.Windows.Forms.View.Details;
-            this.lvMovies.DoubleClick += new System.EventHandler(this.movieListView_DoubleClick);
+            this.lvMovies.DoubleClick += new System.EventHandler(this.lvMovies_DoubleClick);
             this.lvMovies.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lvMovies_KeyDown);
             this.lvMovies.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lvMovies_ColumnClick);
             // 
@@ -425,7 +425,7 @@ namespace MovieDaze
             this.displayMovieToolStripMenuItem.Name = "displayMovieToolStripMenuItem";
             this.displayMovieToolStripMenuItem.Size = new System.Drawing.Size(150, 22);
             this.displayMovieToolStripMenuItem.Text = "Display Movie";
-            this.displayMovieToolStripMenuItem.Click += new System.EventHandler(this.editMovieToolStripMenuItem_Click);
+            this.displayMovieToolStripMenuItem.Click += new System.EventHandler(this.displayMovieToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -543,7 +543,7 @@ namespace MovieDaze
             this.btnDisplay.Name = "btnDisplay";
             this.btnDisplay.Size = new System.Drawing.Size(92, 22);
             this.btnDisplay.Text = "Display Movie";
-            this.btnDisplay.Click += new System.EventHandler(this.editToolStripButton_Click);
+            this.btnDisplay.Click += new System.EventHandler(this.displayToolStripButton_Click);
             // 
             // LetterToolStrip
             // 
@@ -879,7 +879,7 @@ namespace MovieDaze
             this.Text = "MovieDaze";
             this.Resize += new System.EventHandler(this.MainForm_Resize);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.StatusStrip.ResumeLayout(false);
             this.StatusStrip.PerformLayout();
             this.SplitContainer.Panel1.ResumeLayout(false);
@@ -907,7 +907,7 @@ namespace MovieDaze
             AddMovie();
         }
 
-        private void editMovieToolStripMenuItem_Click(object sender, EventArgs e)
+        private void displayMovieToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DisplayMovie();
         }
@@ -950,7 +950,7 @@ namespace MovieDaze
             AddMovie();
         }
 
-        private void editToolStripButton_Click(object sender, EventArgs e)
+        private void displayToolStripButton_Click(object sender, EventArgs e)
         {
             DisplayMovie();
         }
@@ -1070,7 +1070,7 @@ namespace MovieDaze
         /// Settings are applied before the data loads, and the filter tree is built only after
         /// General.Movies has been filled.
         /// </summary>
-        private void frmMain_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             this.LoadUserSettings();
             this.LoadFromXml();
@@ -1107,7 +1107,7 @@ namespace MovieDaze
             this.RefreshMovies();
         }
 
-        private void movieListView_DoubleClick(object sender, EventArgs e)
+        private void lvMovies_DoubleClick(object sender, EventArgs e)
         {
             this.DisplayMovie();  //shortcut for displaying movie info
         }
@@ -1160,7 +1160,7 @@ namespace MovieDaze
             this.lvMovies.AutoResizeColumn(this.lvMovies.Columns.Count - 1, ColumnHeaderAutoResizeStyle.HeaderSize);
         }
 
-        private void scMain_SplitterMoved(object sender, SplitterEventArgs e)
+        private void SplitContainer_SplitterMoved(object sender, SplitterEventArgs e)
         {
             this.lvMovies.AutoResizeColumn(this.lvMovies.Columns.Count - 1, ColumnHeaderAutoResizeStyle.HeaderSize);
         }
