@@ -2584,7 +2584,7 @@ namespace MovieDaze {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class WritersRow : global::System.Data.DataRow {
+        public class WritersRow : global::System.Data.DataRow {
             
             private WritersDataTable tableWriters;
             
